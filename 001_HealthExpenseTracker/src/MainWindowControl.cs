@@ -114,7 +114,7 @@ namespace HealthExpenseTracker
             try
             {
                 this.statusFilterToolStripComboBox.Items.Clear();
-                var wrapper = new PaymentStatusWrapper(PaymentStatus.Open);
+                var wrapper = new PaymentStatusWrapper(PaymentStatus.Pending);
                 this.statusFilterToolStripComboBox.Items.Add(wrapper);
                 this.statusFilterToolStripComboBox.Items.Add(new PaymentStatusWrapper(PaymentStatus.All));
                 this.statusFilterToolStripComboBox.Items.Add(new PaymentStatusWrapper(PaymentStatus.Paid));
@@ -613,12 +613,12 @@ namespace HealthExpenseTracker
             switch (wrapper.Status)
             {
                 case PaymentStatus.Paid:
-                    if (visit.Status != VisitPaymentStatus.Paid)
+                    if (visit.Status != VisitPaymentStatus.Closed)
                         return false;
                     break;
-                // "Open" means any status other than Paid. All lets every status through.
-                case PaymentStatus.Open:
-                    if (visit.Status == VisitPaymentStatus.Paid)
+                // "Open" means any status other than Closed. All lets every status through.
+                case PaymentStatus.Pending:
+                    if (visit.Status == VisitPaymentStatus.Closed)
                         return false;
                     break;
             }
