@@ -71,6 +71,7 @@ namespace HealthExpenseTracker
             // 
             // cutoffDateTimePicker
             // 
+            this.cutoffDateTimePicker.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cutoffDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             // 
             // fileLabel

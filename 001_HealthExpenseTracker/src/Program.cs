@@ -28,7 +28,8 @@ namespace HealthExpenseTracker
             }
             else
             {
-                var folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create);
+                var folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+                Directory.CreateDirectory(folder);
                 databasePath = Path.Combine(folder, HealthTrackerDatabaseAccess.DefaultDatabaseName);
                 if (!File.Exists(databasePath))
                 {

@@ -142,6 +142,7 @@ namespace HealthExpenseTracker
             // 
             this.dateOfServiceDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateOfServiceDateTimePicker.Name = "dateOfServiceDateTimePicker";
+            this.dateOfServiceDateTimePicker.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
             // descriptionLabel
             // 

@@ -29,6 +29,7 @@ namespace HealthExpenseTracker
             foreach (var amount in new[] { this.billedNumericUpDown, this.writeOffNumericUpDown, this.paidByInsuranceNumericUpDown, this.paidNumericUpDown })
             {
                 amount.DecimalPlaces = 2;
+                amount.Width = 120;
                 amount.Maximum = 10000000m;
                 amount.ThousandsSeparator = true;
                 amount.ValueChanged += this.amount_ValueChanged;
