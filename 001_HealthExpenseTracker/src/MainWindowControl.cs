@@ -155,8 +155,8 @@ namespace HealthExpenseTracker
 
             foreach (DataGridViewRow row in this.visitDataGridView.Rows)
             {
-                var rowVisit = row.Tag as Visit;
-                if (visitToFocus == rowVisit)
+                var rowVisit = row.Tag as VisitView;
+                if (rowVisit != null && visitToFocus == rowVisit.Visit)
                 {
                     row.Selected = true;
                 }
@@ -308,6 +308,7 @@ namespace HealthExpenseTracker
                     if (this.VisitIsVisible(visitView.Visit))
                     {
                         this.AddVisitToGrid(visitView.Visit, false);
+                        this.ResortList();
                     }
 
                     this.UpdateTotals();
@@ -459,8 +460,9 @@ namespace HealthExpenseTracker
         }
 
         /// <summary>
-        /// Names and hidden flags may have changed, so the list is reloaded when the dialog reports
-        /// a change.
+        /// Names and hidden flags may have changed, so the people, their filter choices and the
+        /// list are reloaded when the dialog reports a change. The filter keeps its person unless
+        /// that person is now hidden.
         /// </summary>
         internal void EditPersons()
         {
@@ -468,17 +470,32 @@ namespace HealthExpenseTracker
             {
                 if (f.ShowDialogForPersons(this, this._db))
                 {
+                    var selected = this.personFilterToolStripComboBox.SelectedItem;
+                    this._persons = this._db.GetListOfPersons();
+                    this.personFilterToolStripComboBox.Items.Clear();
+                    this.personFilterToolStripComboBox.Items.Add(this._allPerson);
+                    this.personFilterToolStripComboBox.Items.AddRange(this._persons.Where(p => !p.Hidden).ToArray());
+                    this.personFilterToolStripComboBox.SelectedItem = this.personFilterToolStripComboBox.Items.Contains(selected) ? selected : this._allPerson;
                     this.refreshToolStripButton.PerformClick();
                 }
             }
         }
 
+        /// <summary>
+        /// Reloads the providers and their filter choices as EditPersons does for people.
+        /// </summary>
         internal void EditProviders()
         {
             using (var f = new EditListForm())
             {
                 if (f.ShowDialogForProviders(this, this._db))
                 {
+                    var selected = this.providerFilterToolStripComboBox.SelectedItem;
+                    this._providers = this._db.GetListOfProviders();
+                    this.providerFilterToolStripComboBox.Items.Clear();
+                    this.providerFilterToolStripComboBox.Items.Add(this._allProvider);
+                    this.providerFilterToolStripComboBox.Items.AddRange(this._providers.Where(p => !p.Hidden).ToArray());
+                    this.providerFilterToolStripComboBox.SelectedItem = this.providerFilterToolStripComboBox.Items.Contains(selected) ? selected : this._allProvider;
                     this.refreshToolStripButton.PerformClick();
                 }
             }
