@@ -7,8 +7,7 @@ namespace HealthExpenseTracker
     /// <summary>
     /// One row of the visit grid. db4o hands out one instance per stored object, so the visit's
     /// patient and provider are the very entries of the person and provider lists that
-    /// MainWindowControl keeps, or entries added since from the list editor; their names are
-    /// read from the visit itself, which holds them in both cases.
+    /// MainWindowControl keeps; their names are read from the visit itself.
     /// </summary>
     public class VisitView
     {
