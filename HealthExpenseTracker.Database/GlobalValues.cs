@@ -11,6 +11,6 @@ namespace HealthExpenseTracker.Database
         public const Int32 VisitStatusWaitingForBill = (int)VisitPaymentStatus.WaitingForBill;
         public const Int32 VisitStatusWaitingForEob = (int)VisitPaymentStatus.WaitingForEob;
         public const Int32 VisitStatusWaitingToPay = (int)VisitPaymentStatus.WaitingToPay;
-        public const Int32 VisitStatusWaitingClosed = (int)VisitPaymentStatus.Closed;
+        public const Int32 VisitStatusClosed = (int)VisitPaymentStatus.Closed;
     }
 }
