@@ -59,11 +59,11 @@ namespace HealthExpenseTracker.Database
         /// separate exception argument. Appenders therefore get no exception object from these
         /// overloads.
         /// </summary>
-        public static void Debug(object message, Exception t)
+        public static void Debug(object message, Exception exception)
         {
             if (_logger.IsDebugEnabled)
             {
-                _logger.DebugFormat("{0}: {1}", message, t);
+                _logger.DebugFormat("{0}: {1}", message, exception);
             }
         }
 
@@ -88,11 +88,11 @@ namespace HealthExpenseTracker.Database
             }
         }
 
-        public static void Info(object message, Exception t)
+        public static void Info(object message, Exception exception)
         {
             if (_logger.IsInfoEnabled)
             {
-                _logger.InfoFormat("{0}: {1}", message, t);
+                _logger.InfoFormat("{0}: {1}", message, exception);
             }
         }
 
@@ -112,11 +112,11 @@ namespace HealthExpenseTracker.Database
             }
         }
 
-        public static void Warn(object message, Exception t)
+        public static void Warn(object message, Exception exception)
         {
             if (_logger.IsWarnEnabled)
             {
-                _logger.WarnFormat("{0}: {1}", message, t);
+                _logger.WarnFormat("{0}: {1}", message, exception);
             }
         }
 
@@ -137,11 +137,11 @@ namespace HealthExpenseTracker.Database
             }
         }
 
-        public static void Error(object message, Exception t)
+        public static void Error(object message, Exception exception)
         {
             if (_logger.IsErrorEnabled)
             {
-                _logger.ErrorFormat("{0}: {1}", message, t);
+                _logger.ErrorFormat("{0}: {1}", message, exception);
             }
         }
 
