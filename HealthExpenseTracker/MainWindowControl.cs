@@ -48,12 +48,11 @@ namespace HealthExpenseTracker
         /// </summary>
         public VisitForm CreateNewVisitForm()
         {
-            var vf = new VisitForm(this._db)
+            return new VisitForm(this._db)
                          {
                              PatientAdded = this.HandlePatientAdded,
                              ProviderAdded = this.HandleProviderAdded
                          };
-            return vf;
         }
 
         public void Initialize(HealthExpenseTrackerF mainForm, string databasePath)
