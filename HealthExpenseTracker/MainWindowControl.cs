@@ -469,12 +469,8 @@ namespace HealthExpenseTracker
             {
                 if (f.ShowDialogForPersons(this, this._db))
                 {
-                    var selected = this.personFilterToolStripComboBox.SelectedItem;
                     this._persons = this._db.GetListOfPersons();
-                    this.personFilterToolStripComboBox.Items.Clear();
-                    this.personFilterToolStripComboBox.Items.Add(this._allPerson);
-                    this.personFilterToolStripComboBox.Items.AddRange(this._persons.Where(p => !p.Hidden).ToArray());
-                    this.personFilterToolStripComboBox.SelectedItem = this.personFilterToolStripComboBox.Items.Contains(selected) ? selected : this._allPerson;
+                    this.RefillFilter(this.personFilterToolStripComboBox, this._allPerson, this._persons.Where(p => !p.Hidden));
                     this.refreshToolStripButton.PerformClick();
                 }
             }
@@ -489,15 +485,24 @@ namespace HealthExpenseTracker
             {
                 if (f.ShowDialogForProviders(this, this._db))
                 {
-                    var selected = this.providerFilterToolStripComboBox.SelectedItem;
                     this._providers = this._db.GetListOfProviders();
-                    this.providerFilterToolStripComboBox.Items.Clear();
-                    this.providerFilterToolStripComboBox.Items.Add(this._allProvider);
-                    this.providerFilterToolStripComboBox.Items.AddRange(this._providers.Where(p => !p.Hidden).ToArray());
-                    this.providerFilterToolStripComboBox.SelectedItem = this.providerFilterToolStripComboBox.Items.Contains(selected) ? selected : this._allProvider;
+                    this.RefillFilter(this.providerFilterToolStripComboBox, this._allProvider, this._providers.Where(p => !p.Hidden));
                     this.refreshToolStripButton.PerformClick();
                 }
             }
+        }
+
+        /// <summary>
+        /// Fills a filter with its sentinel entry and the given entries. The selected entry stays
+        /// selected if it is still listed; otherwise the sentinel is selected.
+        /// </summary>
+        private void RefillFilter(ToolStripComboBox filter, object all, IEnumerable<object> entries)
+        {
+            var selected = filter.SelectedItem;
+            filter.Items.Clear();
+            filter.Items.Add(all);
+            filter.Items.AddRange(entries.ToArray());
+            filter.SelectedItem = filter.Items.Contains(selected) ? selected : all;
         }
 
         internal void EditInsurance()
